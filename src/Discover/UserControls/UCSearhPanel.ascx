@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="Discover_UserControls_UCSearhPanel" %>

@@ -1,0 +1,3 @@
+public partial class Discover_UserControls_UCSearhPanel : System.Web.UI.UserControl
+{
+}

@@ -1,0 +1,6 @@
+using QuasaLia.WAModel.Projects;
+
+public partial class Project_UserControls_Project200X150SUCCEED_DISCOVER : System.Web.UI.UserControl
+{
+    public ProjectShowModel Project { get; set; }
+}
