@@ -56,7 +56,7 @@ public partial class Discover_FCategory : System.Web.UI.Page
                     // The first row that GetList returns decides the target, so the order of that
                     // list picks which subcategory the visitor sees. For example, main category 5
                     // with child rows 12 then 14 goes to SCategory.aspx?CategoryID=12.
-                    DataTable dt = categoryDAL.GetList("ParentCategoryID=" + model.CategoryID + "").Tables[0];
+                    DataTable dt = categoryDAL.GetList("ParentCategoryID=" + model.CategoryID).Tables[0];
 
                     if (dt.Rows.Count > 0)
                     {
